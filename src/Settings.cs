@@ -1,12 +1,7 @@
-using Helper;
 using System;
-using System.Drawing;
 using System.IO;
-using System.Runtime.Versioning;
 using System.Windows;
-using System.Windows.Controls;
 using System.Windows.Forms;
-using System.Xml.Serialization;
 
 namespace Settings
 {
