@@ -97,7 +97,7 @@ namespace Settings
                 lblSavePath.Content = Helper.Helper.getWords("0181");
             }
 
-            if (Title.ToString().Length == 3)
+            if (Title.Length == 3)
             { Title = Helper.Helper.getWords("0116"); }
 
         }
